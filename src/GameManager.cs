@@ -204,12 +204,11 @@ public class GameManager : MonoBehaviour {
 				t_Script.m_fMaxLifeSpan = data.getLifeSpan();
 				t_Script.UpdateSpeedVariables(data.getXSpeed(), data.getYSpeed(), data.getXVel(), data.getYVel(),data.getXAccel(),data.getYAccel());
 				t_Script.AbsorbList(data.getList());
-				// A frame seldom lands exactly on the spawn time. The enemy's timer is moved by
-				// the lateness, which is a negative amount. Example: due at 5.00 and spawned at
-				// 5.02 passes -0.02.
+				// A frame seldom lands exactly on the spawn time. The enemy's timer is moved ahead
+				// by the lateness. Example: due at 5.00 and spawned at 5.02 passes 0.02.
 				if(data.getSpawnTime() < f_StageTimePosInSec)
 				{
-					t_Script.UpdateEnemyTimer(data.getSpawnTime()-f_StageTimePosInSec);
+					t_Script.UpdateEnemyTimer(f_StageTimePosInSec-data.getSpawnTime());
 				}
 				l_EnemyList.Remove(data);
 				t_RecheckFlag = true;
