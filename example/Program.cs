@@ -10,6 +10,8 @@ using UnityEngine;
 /// </summary>
 public static class Program {
 	
+	static readonly string[] c_Keys = { "left", "right", "up", "down", "fire1", "fire2" };
+	
 	public static void Main(){
 		StageScene.Load();
 		Console.WriteLine("Stage loaded. One span a line: <seconds> [left|right|up|down ...] [fire1] [fire2]");
@@ -24,7 +26,7 @@ public static class Program {
 				continue;
 			}
 			HashSet<string> t_Keys = new HashSet<string>(t_Words.Skip(1).Select(t_Word => t_Word.ToLowerInvariant()));
-			string t_Unknown = t_Keys.FirstOrDefault(t_Key => !"left right up down fire1 fire2".Split(' ').Contains(t_Key));
+			string t_Unknown = t_Keys.FirstOrDefault(t_Key => !c_Keys.Contains(t_Key));
 			if(t_Unknown != null){
 				Console.WriteLine("skipped, unknown key '" + t_Unknown + "': " + t_Line);
 				continue;
