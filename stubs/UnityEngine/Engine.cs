@@ -62,23 +62,24 @@ namespace UnityEngine {
 			m_lFrame++;
 			m_dNow = m_lFrame / 60.0;
 			GameObject[] t_Frame = m_Scene.ToArray();
-			foreach(MonoBehaviour t_Script in Scripts(t_Frame)){
+			List<MonoBehaviour> t_Scripts = Scripts(t_Frame);
+			foreach(MonoBehaviour t_Script in t_Scripts){
 				if(!t_Script.m_bStarted && !t_Script.gameObject.m_bDoomed){
 					t_Script.m_bStarted = true;
 					t_Script.Send("Start");
 				}
 			}
-			SendAll(t_Frame, "Update");
+			SendAll(t_Scripts, "Update");
 			foreach(Routine t_Routine in m_Routines.ToArray()){
 				if(t_Routine.m_Owner.gameObject.m_bDoomed)
 					m_Routines.Remove(t_Routine);
 				else if(m_dNow >= t_Routine.m_dResumeAt - 1e-9)
 					Resume(t_Routine);
 			}
-			SendAll(t_Frame, "LateUpdate");
+			SendAll(t_Scripts, "LateUpdate");
 			Triggers(t_Frame);
 			m_Labels.Clear();
-			SendAll(t_Frame, "OnGUI");
+			SendAll(t_Scripts, "OnGUI");
 			foreach(Object t_Object in m_Doomed){
 				if(t_Object is GameObject t_GameObject)
 					m_Scene.Remove(t_GameObject);
@@ -90,7 +91,6 @@ namespace UnityEngine {
 		}
 		
 		/*ENGINE-FUNCTIONS*/
-		internal static float timeSinceLevelLoad { get { return (float)m_dNow; } }
 		internal static void Enter(GameObject a_Object){
 			m_Scene.Add(a_Object);
 		}
@@ -118,8 +118,8 @@ namespace UnityEngine {
 				t_Scripts.AddRange(t_Object.Scripts());
 			return t_Scripts;
 		}
-		static void SendAll(GameObject[] a_Frame, string a_Message){
-			foreach(MonoBehaviour t_Script in Scripts(a_Frame)){
+		static void SendAll(List<MonoBehaviour> a_Scripts, string a_Message){
+			foreach(MonoBehaviour t_Script in a_Scripts){
 				if(!t_Script.gameObject.m_bDoomed)
 					t_Script.Send(a_Message);
 			}

@@ -6,7 +6,7 @@ using System.IO;
 namespace UnityEngine {
 	public static class Time {
 		public static float deltaTime { get { return Engine.c_fFrameTime; } }
-		public static float timeSinceLevelLoad { get { return Engine.timeSinceLevelLoad; } }
+		public static float timeSinceLevelLoad { get { return (float)Engine.m_dNow; } }
 	}
 	
 	public static class Input {
