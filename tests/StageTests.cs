@@ -70,7 +70,7 @@ public class StageTests {
 	
 	[Fact]
 	public void TimeBasedScript_ReplacesTheQueue(){
-		StageScene t_Scene = Stage.Quiet();
+		Stage.Quiet();
 		Stage.RunTo(4.98f);
 		Assert.Empty(Stage.Tagged("Enemy"));
 		Stage.RunTo(5.0f);
