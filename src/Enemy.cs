@@ -124,6 +124,8 @@ public class Enemy : MonoBehaviour {
 	}
 	
 	public void InjureEnemey(int a_BulletStrength){
+		//Already killed this frame and waiting on its deferred destroy: a second hit adds nothing
+		if( m_iLifePoints <= 0 ) return;
 		m_iLifePoints -= a_BulletStrength;
 		if( m_iLifePoints <= 0 ){
 			DestroyViaDestruction();

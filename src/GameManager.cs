@@ -86,7 +86,7 @@ public class GameManager : MonoBehaviour {
 		i_Score = 0;
 		// The player is placed midway between the left and right edges. For the default edges that
 		// is (-26 + 10.25) / 2 = -7.875.
-		Instantiate(gO_Player, new Vector3((c_fLeftPlayfieldEdge + c_fRightPlayfieldEdge)/2.0f, c_fRightPlayfieldEdge + 1.0f, c_fPlayfieldDepthLevel), transform.rotation);
+		Instantiate(gO_Player, new Vector3((c_fLeftPlayfieldEdge + c_fRightPlayfieldEdge)/2.0f, c_fBottomPlayfieldEdge + 1.0f, c_fPlayfieldDepthLevel), transform.rotation);
 		// Loads the music-timed script. LoadEnemySpawning is not called here, and either loader
 		// clears the list first, so only the last one loaded takes effect.
 		LoadMusicSpawning();

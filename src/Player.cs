@@ -42,6 +42,8 @@ public class Player : MonoBehaviour {
 	//Making the Player Character Touchy
 	
 	public void OnTriggerEnter(Collider a_CollidedObject){
+		//Hidden while dying: nothing touches the ship till it returns
+		if( !Instance.gameObject.renderer.enabled ) return;
 		if( a_CollidedObject.tag == "Enemy"){
 			//Kill enemy upon bump - no need for explosion - you killed them in the bumb - hurry on!
 			a_CollidedObject.gameObject.GetComponent<Enemy>().InjureEnemey(999);

@@ -89,6 +89,14 @@ public class EnemyTests {
 		Assert.Single(Engine.objects, t_Object => t_Object.name == "Explosion(Clone)");
 		Assert.Equal("500", Stage.Label("Score:\n"));
 		Assert.Equal("100.00%", Stage.Label("Accuracy:\n"));
+		//Two hits in one frame: the second lands on an enemy already dead
+		t_Enemy = Stage.Enemy(t_Scene, 0.0f, 0.0f, 10.0f);
+		Stage.Bullet(t_Scene, 0.0f, 0.0f).InitializeBullet(true, 0, 0);
+		Stage.Bullet(t_Scene, 0.0f, 0.0f).InitializeBullet(true, 0, 0);
+		Stage.Frames(1);
+		Assert.DoesNotContain(t_Enemy.gameObject, Engine.objects);
+		Assert.Equal(2, Engine.objects.Count(t_Object => t_Object.name == "Explosion(Clone)"));
+		Assert.Equal("1000", Stage.Label("Score:\n"));
 	}
 	
 	[Fact]

@@ -99,6 +99,13 @@ public class PlayerTests {
 		Assert.DoesNotContain(t_Bullet.gameObject, Engine.objects);
 		Assert.Equal("2", Stage.Label("Lives:"));
 		Assert.Equal("0", Stage.Label("Score:\n"));
+		//The hidden ship is out of play till it returns
+		Enemy t_Enemy = Stage.Enemy(t_Scene, -7.875f, -18.25f, 10.0f);
+		Stage.Frames(1);
+		Assert.Contains(t_Enemy.gameObject, Engine.objects);
+		Assert.Equal("2", Stage.Label("Lives:"));
+		Stage.Frames(119);
+		Assert.True(Player.Instance.renderer.enabled);
 	}
 	
 	[Fact]

@@ -124,7 +124,8 @@ namespace UnityEngine {
 					t_Script.Send(a_Message);
 			}
 		}
-		//OnTriggerEnter to both sides when two live colliders start to overlap
+		//OnTriggerEnter to both sides when two live colliders start to overlap; as in Unity, a
+		//Destroy from one of these messages leaves the rest of the step's messages to go out
 		static void Triggers(GameObject[] a_Frame){
 			List<Collider> t_Colliders = new List<Collider>();
 			foreach(GameObject t_Object in a_Frame){
@@ -140,7 +141,7 @@ namespace UnityEngine {
 				}
 			}
 			foreach((Collider t_A, Collider t_B) in t_Touching){
-				if(m_Touching.Contains((t_A, t_B)) || t_A.gameObject.m_bDoomed || t_B.gameObject.m_bDoomed)
+				if(m_Touching.Contains((t_A, t_B)))
 					continue;
 				foreach(MonoBehaviour t_Script in t_A.gameObject.Scripts())
 					t_Script.Send("OnTriggerEnter", t_B);
