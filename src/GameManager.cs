@@ -178,8 +178,8 @@ public class GameManager : MonoBehaviour {
 		}
 
 		// Minutes and seconds of the stage clock. Example: 75.5 s shows "1:15.50".
-		string s_FuelPercent = string.Format("{0:0}:{1:00.00}", Mathf.Floor(f_StageTimePosInSec/60.0f), (f_StageTimePosInSec%60.0f));
-		GUI.Label(new Rect(Screen.width*0.75f,400.0f,160, 40), "Timer:\n" + s_FuelPercent);
+		string s_StageTime = string.Format("{0:0}:{1:00.00}", Mathf.Floor(f_StageTimePosInSec/60.0f), (f_StageTimePosInSec%60.0f));
+		GUI.Label(new Rect(Screen.width*0.75f,400.0f,160, 40), "Timer:\n" + s_StageTime);
 	}
 	
 	/// <summary>
