@@ -169,7 +169,7 @@ public class GameManager : MonoBehaviour {
 		if(i_BulletsFired > 0)
 		{
 			// Hits as a percentage of shots fired. Example: 3 hits from 4 shots shows "75.00%".
-			s_CurrentFuel = string.Format("{0:00.00}%", (float)(i_NumBulletsHitEnemy)/(float)(i_BulletsFired)*100.0f);
+			s_CurrentFuel = string.Format("{0:00.00}%", (float)(i_NumBulletsHitEnemy)/i_BulletsFired*100.0f);
 			GUI.Label(new Rect(Screen.width*0.75f,250.0f,160, 40), "Accuracy:\n" + s_CurrentFuel);
 		}
 		else
